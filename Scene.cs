@@ -4,6 +4,7 @@ using UnityEngine;
 
 GameObject ball = [new Rigidbody(), new Create { blockPrefab = [new Rigidbody()] }, new Moving()];
 Call("Start");
+Time.deltaTime = 1 / (args is [var fps] ? float.Parse(fps) : 60);
 while (System.Console.ReadLine() is string line)
 {
     Input.keys = [.. line.Split(' ')];

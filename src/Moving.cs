@@ -4,7 +4,7 @@ public class Moving : MonoBehaviour
 {
     private Rigidbody Ball;
     public int hamulec = 3;
-    public float prekosc = 0.3f;
+    public float prekosc = 18f;
 
 
     void Start()
@@ -44,8 +44,6 @@ public class Moving : MonoBehaviour
         Debug.Log(v);
         Debug.Log(h);
 
-        // Added every frame without deltaTime, so acceleration grows with frame rate; 0.3 per
-        // frame at 60 fps adds 18 per second.
-        Ball.velocity += new Vector3(h, 0, v);
+        Ball.velocity += new Vector3(h, 0, v) * Time.deltaTime;
     }
 }

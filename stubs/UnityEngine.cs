@@ -1,4 +1,4 @@
-// Plain stand-in for the UnityEngine members that the scripts call.
+// Stand-in for the UnityEngine members that the scripts call.
 namespace UnityEngine;
 
 using System.Collections.Generic;
@@ -68,6 +68,11 @@ public static class Input
     public static List<string> keys = [];
     public static float GetAxis(string name) => keys.Contains(name) ? 1 : keys.Contains("-" + name) ? -1 : 0;
     public static bool GetButtonDown(string name) => keys.Contains(name);
+}
+
+public static class Time
+{
+    public static float deltaTime;
 }
 
 public static class Debug
